@@ -33,7 +33,7 @@ public class RateAvailinfo
     /// Unlike its neighbours this name is camelCase, so it serializes as "bookTimeRule" unless a
     /// naming policy is configured.
     /// </summary>
-    public BookTimeRule bookTimeRule { get; set; }
+    public Models.BookTimeRule bookTimeRule { get; set; }
 
 
     /// <summary>

@@ -1,0 +1,4 @@
+// The enum files import this namespace; it holds no converter.
+namespace Platform.Douyin.SDK.Converters
+{
+}
