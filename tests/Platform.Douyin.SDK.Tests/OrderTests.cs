@@ -34,9 +34,9 @@ namespace Platform.Douyin.SDK.Tests
         [Fact]
         public void CancelAuditAnswersACancelRequest()
         {
-            var body = Wire.Body(new CancelAuditRequest { order_id = "O1", cancel_Id = "C1", cancel_result = EnumCancelResult.Accept, cancel_type = EnumCancelType.AfterPay });
+            var body = Wire.Body(new CancelAuditRequest { order_id = "O1", cancel_id = "C1", cancel_result = EnumCancelResult.Accept, cancel_type = EnumCancelType.AfterPay });
 
-            Assert.Equal("C1", (string)body["cancel_Id"]);
+            Assert.Equal("C1", (string)body["cancel_id"]);
             Assert.Equal(1, (int)body["cancel_result"]);
             Assert.Equal(2, (int)body["cancel_type"]);
 

@@ -54,6 +54,10 @@ namespace Platform.Douyin.SDK.Tests
             Assert.Equal("4", request.biz_type);
             Assert.Equal(79800, request.total_amount);
             Assert.Equal(2, request.meals[0].meal_num);
+
+            var occupant = JsonConvert.DeserializeObject<PreCheckoccupancy>("""{"first_name":"Lei","last_name":"Li","license_type":1,"license_id":"11010519491231002X"}""");
+
+            Assert.Equal("11010519491231002X", occupant.license_id);
         }
 
         [Fact]

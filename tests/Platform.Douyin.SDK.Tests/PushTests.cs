@@ -6,6 +6,7 @@ using Platform.Douyin.SDK.Request.Hotel;
 using Platform.Douyin.SDK.Request.SPI;
 using Platform.Douyin.SDK.Response.Hotel;
 using HotelImageType = Platform.Douyin.SDK.Request.Hotel.HotelImageType;
+using ParkingType = Platform.Douyin.SDK.Request.Hotel.ParkingType;
 
 namespace Platform.Douyin.SDK.Tests
 {
@@ -36,6 +37,8 @@ namespace Platform.Douyin.SDK.Tests
             request.hotel_base_info.address.detail_address = "1 Lake Road";
             request.hotel_base_info.phone.main_code = "87654321";
             request.hotel_images = new[] { new HotelImage { image_type = HotelImageType.Lobby, image_url = "https://img.test/lobby.jpg" } };
+            request.hotel_policy = new HotelPolicy();
+            request.hotel_policy.parking_policy.parking_type = ParkingType.Paid;
 
             var body = Wire.Body(request);
 
@@ -45,6 +48,7 @@ namespace Platform.Douyin.SDK.Tests
             Assert.Equal("87654321", (string)body["hotel_base_info"]["phone"]["main_code"]);
             Assert.Equal("https://img.test/lobby.jpg", (string)body["hotel_images"][0]["image_url"]);
             Assert.Equal(2, (int)body["hotel_images"][0]["image_type"]);
+            Assert.Equal(2, (int)body["hotel_policy"]["parking_policy"]["parking_type"]);
 
             var response = JsonConvert.DeserializeObject<PushHotelResponse>("""
                 {"data":{"hotel_id":"7001","out_hotel_id":"H100","status":1,"error_code":0,"description":"success"},

@@ -75,7 +75,7 @@ namespace Platform.Douyin.SDK.Tests
 
             var planBody = Wire.Body(plan);
 
-            Assert.Equal(1002, (int)Wire.Body(hotel)["hotel_base_info"]["phone"]["phone_type"]);
+            Assert.Equal(3, (int)Wire.Body(hotel)["hotel_base_info"]["phone"]["phone_type"]);
             Assert.Equal(2, (int)planBody["sales_type"]);
             Assert.Equal(JTokenType.Null, planBody["settle_type"].Type);
             Assert.Equal(6, (int)planBody["crowd_config"][0]);

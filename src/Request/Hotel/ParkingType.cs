@@ -1,22 +1,16 @@
 namespace Platform.Douyin.SDK.Request.Hotel;
 
 /// <summary>
-/// 停车场类型
+/// 停车类型
 /// </summary>
 public enum ParkingType
 {
-    /// <summary> 露天停车场 </summary>
-    Ground = 1,
+    /// <summary> 免费停车 </summary>
+    Free = 1,
 
-    /// <summary> 地下停车场 </summary>
-    Underground = 2,
+    /// <summary> 付费停车 </summary>
+    Paid = 2,
 
-    /// <summary> 机械式停车场 </summary>
-    Mechanical = 3,
-
-    /// <summary> 路边停车位 </summary>
-    Street = 4,
-
-    /// <summary> 其他类型停车场 </summary>
-    Other = 5
+    /// <summary> 部分免费并且部分付费停车 </summary>
+    PartlyFreePartlyPaid = 3
 }

@@ -6,11 +6,9 @@ namespace Platform.Douyin.SDK.Request.Hotel;
 public enum PhoneType
 {
     /// <summary>
-    /// Values run from 1001 to 1005 and are not the usual 0 based ones.
+    /// The phone_type codes: 1: 400电话 2: 座机 3: 手机号.
     /// </summary>
-    Landline = 1001,
-    Mobile = 1002,
-    Fax = 1003,
-    TollFree = 1004,
-    Other = 1005
+    Landline = 2,
+    Mobile = 3,
+    TollFree = 1
 }

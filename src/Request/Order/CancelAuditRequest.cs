@@ -19,7 +19,7 @@ namespace Platform.Douyin.SDK.Request.Order
         /// <summary>
         /// 取消单ID
         /// </summary>
-        public string cancel_Id { get; set; } = string.Empty;
+        public string cancel_id { get; set; } = string.Empty;
 
         /// <summary>
         /// 取消审核结果

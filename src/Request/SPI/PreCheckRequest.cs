@@ -177,7 +177,7 @@ namespace Platform.Douyin.SDK.Request.SPI
         public string last_name { get; set; }
         public string phone { get; set; }
         public int license_type { get; set; }
-        public int license_id { get; set; }
+        public string license_id { get; set; }
 
         /// <summary>
         /// 性别1男2女
