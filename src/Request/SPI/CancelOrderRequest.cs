@@ -99,14 +99,14 @@ namespace Platform.Douyin.SDK.Request.SPI
         ///<br/>
         /// 2.refund_type为201002部分退款时需要传 当refund_type为201002，需要提供每天售卖方案的退款金额的相关数据 </p>
         /// </summary>
-        public List<RefundRrderDetail> refund_order_detail { get; set; }
+        public List<RefundOrderDetail> refund_order_detail { get; set; }
     }
 
     /// <summary>
     /// daily_refund_amount equals the day's refund total minus its penalty, e.g. 20000 - 5000 =
     /// 15000.
     /// </summary>
-    public class RefundRrderDetail
+    public class RefundOrderDetail
     {
 
         /// <summary>
