@@ -5,7 +5,7 @@ namespace Platform.Douyin.SDK.Request
     /// </summary>
     public class GenerateClientTokenRequest : BasePushRequest
     {
-        public override string RequestUrl => $"https://open.douyin.com/oauth/client_token/";
+        public override string RequestUrl => "https://open.douyin.com/oauth/client_token/";
 
         public string client_key { get; set; }
 

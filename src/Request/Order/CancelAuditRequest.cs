@@ -13,7 +13,7 @@ namespace Platform.Douyin.SDK.Request.Order
         /// </summary>
         [Newtonsoft.Json.JsonIgnore]
         [System.Text.Json.Serialization.JsonIgnore]
-        public override string RequestUrl => $"https://open.douyin.com/goodlife/v1/trip/trade/hotel/cancel/audit";
+        public override string RequestUrl => "https://open.douyin.com/goodlife/v1/trip/trade/hotel/cancel/audit";
         public string order_id { get; set; }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace Platform.Douyin.SDK.Request.Order
         {
             get
             {
-                return $"https://open.douyin.com/goodlife/v1/trip/trade/hotel/booking/audit/notify/";
+                return "https://open.douyin.com/goodlife/v1/trip/trade/hotel/booking/audit/notify/";
             }
         }
     }

@@ -10,7 +10,7 @@ namespace Platform.Douyin.SDK.Request.Order
     {
         [Newtonsoft.Json.JsonIgnore]
         [System.Text.Json.Serialization.JsonIgnore]
-        public override string RequestUrl => $"https://open.douyin.com/goodlife/v1/trip/trade/hotel/order/confirm";
+        public override string RequestUrl => "https://open.douyin.com/goodlife/v1/trip/trade/hotel/order/confirm";
         public string order_id { get; set; }
         public ComfirmOrderResult confirm_result { get; set; }
     }
