@@ -292,7 +292,7 @@ namespace Platform.Douyin.SDK.Request.Hotel
         public int parking_fee_charged { get; set; }
 
         /// <summary>
-        /// 停车费朋克阶梯重播规则(已知2元/小时。24小时内最高20元（超过一晚20元封顶），超过24小时按 20元/晚 计算)
+        /// 停车费阶梯收费规则(已知2元/小时。24小时内最高20元（超过一晚20元封顶），超过24小时按 20元/晚 计算)
         /// </summary>
         public string parking_fee_desc { get; set; }
 

@@ -80,7 +80,7 @@ namespace Platform.Douyin.SDK.Request.Hotel
         public string price_effective_end_time { get; set; } = string.Empty;
 
         /// <summary>
-        /// 变更前月价
+        /// 变更前销售价
         /// </summary>
         public decimal old_sell_price { get; set; }
 

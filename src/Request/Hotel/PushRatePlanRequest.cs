@@ -39,7 +39,7 @@ namespace Platform.Douyin.SDK.Request.Hotel
     public class RPRooms
     {
         /// <summary>
-        /// 抖音跟举ID (修改 必填)
+        /// 抖音酒店ID (修改 必填)
         /// </summary>
         public string hotel_id { get; set; }
 
@@ -55,7 +55,7 @@ namespace Platform.Douyin.SDK.Request.Hotel
     public class RPRatePlans
     {
         /// <summary>
-        /// 抖音房型 ID,酒店第一次同步critical（修攻必填）
+        /// 抖音房型 ID,酒店第一次同步critical（修改必填）
         /// </summary>
         public string room_id { get; set; }
 

@@ -91,7 +91,7 @@ namespace Platform.Douyin.SDK.Request.Hotel
         public string room_id { get; set; }
 
         /// <summary>
-        /// 抖音服价 ID
+        /// 抖音房价 ID
         /// </summary>
         public string rate_plan_id { get; set; }
 

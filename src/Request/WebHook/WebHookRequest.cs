@@ -3,7 +3,7 @@ namespace Platform.Douyin.SDK.Request.WebHook
     public class WebHookRequest
     {
         /// <summary>
-        /// 事件名称如：htoel_audit、room_audit,update_price_error
+        /// 事件名称如：hotel_audit、room_audit,update_price_error
         /// </summary>
         public string @event { get; set; }
         /// <summary>
